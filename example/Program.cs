@@ -1,6 +1,7 @@
 // Plays Unity's part for one scene: saves the prefs, creates the scene's objects with the real
 // scripts, calls Start and Update as Unity would, and prints what they did.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using UnityEngine;
@@ -33,18 +34,18 @@ public static class Program
     }
 
     // Loads a scene holding one object with the script, as Unity does, and returns what it reported.
-    public static System.Collections.Generic.List<(string id, double progress)> StartScene(Type script)
+    public static List<(string id, double progress)> StartScene(Type script)
     {
         Social.Active = new Local();
-        new GameObject(script.Name).AddComponent(script);
-        GameObject.scene[0].SendMessage("Start");
+        var gameObject = new GameObject(script.Name);
+        gameObject.AddComponent(script);
+        gameObject.SendMessage("Start");
         return Social.Active.reports;
     }
 
     // A camera at (0, 2, -10) looking along +z, a wall before it and the ground under both.
     public static PrefabAtPoint BuildScene(float rate)
     {
-        GameObject.scene.Clear();
         var ground = new GameObject("Ground").AddComponent<BoxCollider>();
         ground.center = new Vector3(0, -0.5f, 0);
         ground.size = new Vector3(20, 1, 20);

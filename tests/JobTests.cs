@@ -15,7 +15,6 @@ public class JobTests
 
     static string[] Start(Type script, params (string key, int value)[] prefs)
     {
-        GameObject.scene.Clear();
         foreach (var pref in prefs)
             PlayerPrefs.SetInt(pref.key, pref.value);
         return Program.StartScene(script).Select(report => report.id + " " + report.progress).ToArray();

@@ -9,17 +9,14 @@ namespace UnityEngine
     {
         public string name;
 
-        // A new GameObject in the scene, a copy of the original's object and scripts, at the given pose.
+        // A new GameObject in the scene, named after the original's, at the given pose.
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
             var source = original as GameObject ?? ((Component)(Object)original).gameObject;
             var copy = new GameObject(source.name + "(Clone)");
             copy.transform.position = position;
             copy.transform.rotation = rotation;
-            foreach (var component in source.components)
-                if (!(component is Transform))
-                    copy.Add((Component)component.MemberwiseClone());
-            return original is GameObject ? (T)(Object)copy : (T)(Object)copy.GetComponent(original.GetType());
+            return (T)(original is GameObject ? copy : (Object)copy.GetComponent(original.GetType()));
         }
     }
 
@@ -42,7 +39,7 @@ namespace UnityEngine
     {
         // Every GameObject of the scene that is playing, in the order they were made.
         public static readonly List<GameObject> scene = new List<GameObject>();
-        internal readonly List<Component> components = new List<Component>();
+        readonly List<Component> components = new List<Component>();
         public Transform transform;
 
         public GameObject(string name)
@@ -52,15 +49,13 @@ namespace UnityEngine
             scene.Add(this);
         }
 
-        internal Component Add(Component component)
+        public Component AddComponent(Type componentType)
         {
+            var component = (Component)Activator.CreateInstance(componentType);
             component.gameObject = this;
-            component.name = name;
             components.Add(component);
             return component;
         }
-
-        public Component AddComponent(Type componentType) => Add((Component)Activator.CreateInstance(componentType));
 
         public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
 
