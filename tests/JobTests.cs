@@ -24,6 +24,7 @@ public class JobTests
     public void SceneScriptReportsItsOwnAchievement()
     {
         Assert.Equal(new[] { "ACHIEVEMENT_ID_AQUA_BASKET 100" }, Start(typeof(AquaBasket)));
+        Assert.NotEqual(Start(typeof(SpaceGolf)), Start(typeof(SwampVolley)));
     }
 
     [Fact]
