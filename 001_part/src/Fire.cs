@@ -1,13 +1,13 @@
 using UnityEngine;
 
 public class Fire : MonoBehaviour {
-	private int king;
+	private int savedLevel;
 	void Start () {
 		UnityEngine.Social.ReportProgress("ACHIEVEMENT_ID_FIRE",100.0f,(bool success) => {
 		});
-		king=PlayerPrefs.GetInt("SavedLevel");
+		savedLevel=PlayerPrefs.GetInt("SavedLevel");
 		// Exact match only; a missing SavedLevel key reads as 0.
-		if(king==41){
+		if(savedLevel==41){
 			UnityEngine.Social.ReportProgress("ACHIEVEMENT_ID_LEVEL_41",100.0f,(bool success) => {
 			});
 		}

@@ -16,7 +16,7 @@ public class GoldenCanyon : MonoBehaviour
     private int gold15;
     private int gold16;
     
-    private int king;
+    private int savedLevel;
 
     void Start () {
         // A key never saved reads as 0, so it counts as no medal.
@@ -30,9 +30,9 @@ public class GoldenCanyon : MonoBehaviour
         gold15 = PlayerPrefs.GetInt("Gold15");
         gold16 = PlayerPrefs.GetInt("Gold16");
         
-        king = PlayerPrefs.GetInt("SavedLevel");
+        savedLevel = PlayerPrefs.GetInt("SavedLevel");
         // Only a saved level of exactly 41 reports this.
-        if (king == 41)
+        if (savedLevel == 41)
             Social.ReportProgress("ACHIEVEMENT_ID_01", 100, success => { });
         // Each flag must be exactly 1; the two half checks below still run independently.
         if (gold9 == 1 && gold10 == 1 && gold11 == 1 && gold12 == 1 && gold13 == 1 && gold14 == 1 && gold15 == 1 && gold16 == 1)

@@ -16,7 +16,7 @@ public class GoldenCity : MonoBehaviour
     private int gold31;
     private int gold32;
     
-    private int king;
+    private int savedLevel;
     
     void Start () {
         // An unsaved key returns 0, which counts as not earned.
@@ -30,9 +30,9 @@ public class GoldenCity : MonoBehaviour
         gold31 = PlayerPrefs.GetInt("Gold31");
         gold32 = PlayerPrefs.GetInt("Gold32");
         
-        king = PlayerPrefs.GetInt("SavedLevel");
+        savedLevel = PlayerPrefs.GetInt("SavedLevel");
         // Only SavedLevel equal to exactly 41 triggers this report.
-        if (king == 41)
+        if (savedLevel == 41)
             Social.ReportProgress("ACHIEVEMENT_ID_01", 100, success => { });
         // All eight flags must equal 1; the four-medal checks below fire independently.
         if (gold25 == 1 && gold26 == 1 && gold27 == 1 && gold28 == 1 && gold29 == 1 && gold30 == 1 && gold31 == 1 && gold32 == 1)

@@ -16,7 +16,7 @@ public class GoldenForst : MonoBehaviour
     private int gold23;
     private int gold24;
     
-    private int king;
+    private int savedLevel;
 
     void Start () {
         // Missing keys read as 0, so unplayed levels count as no medal.
@@ -30,9 +30,9 @@ public class GoldenForst : MonoBehaviour
         gold23 = PlayerPrefs.GetInt("Gold23");
         gold24 = PlayerPrefs.GetInt("Gold24");
         
-        king = PlayerPrefs.GetInt("SavedLevel");
+        savedLevel = PlayerPrefs.GetInt("SavedLevel");
         // Only a saved level of exactly 41 reports this.
-        if (king == 41)
+        if (savedLevel == 41)
             Social.ReportProgress("ACHIEVEMENT_ID_01", 100, success => { });
         // Every flag must be exactly 1; the half checks below can fire alongside.
         if (gold17 == 1 && gold18 == 1 && gold19 == 1 && gold20 == 1 && gold21 == 1 && gold22 == 1 && gold23 == 1 && gold24 == 1)

@@ -16,7 +16,7 @@ public class GoldenWinter : MonoBehaviour
     private int gold7;
     private int gold8;
     
-    private int king;
+    private int savedLevel;
 
     void Start () {
         // A key never saved returns 0, which counts as no medal.
@@ -30,9 +30,9 @@ public class GoldenWinter : MonoBehaviour
         gold7 = PlayerPrefs.GetInt("Gold7");
         gold8 = PlayerPrefs.GetInt("Gold8");
         
-        king = PlayerPrefs.GetInt("SavedLevel");
+        savedLevel = PlayerPrefs.GetInt("SavedLevel");
         // Only SavedLevel equal to exactly 41 reports this.
-        if (king == 41)
+        if (savedLevel == 41)
             Social.ReportProgress("ACHIEVEMENT_ID_01", 100, success => { });
         // All eight must be exactly 1; the half checks below run independently.
         if (gold1 == 1 && gold2 == 1 && gold3 == 1 && gold4 == 1 && gold5 == 1 && gold6 == 1 && gold7 == 1 && gold8 == 1)

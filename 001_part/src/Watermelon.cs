@@ -3,12 +3,12 @@ using UnityEngine.SocialPlatforms;
 
 public class Watermelon : MonoBehaviour
 {
-    private int king;
+    private int savedLevel;
     void Start () {
         // Always sent first; the level achievement below needs exactly 41.
         Social.ReportProgress("ACHIEVEMENT_ID_28", 100, success => { });
-        king = PlayerPrefs.GetInt("SavedLevel");
-        if (king == 41)
+        savedLevel = PlayerPrefs.GetInt("SavedLevel");
+        if (savedLevel == 41)
             Social.ReportProgress("ACHIEVEMENT_ID_01", 100, success => { });
     }
 }
